@@ -8,9 +8,9 @@ namespace SiteMain
         /// </summary>
         public Login()
         {
-            ((System.Web.UI.Control)this.Page).Init += new System.EventHandler(this.Page_Init);
-            ((System.Web.UI.Control)this.Page).Load += new System.EventHandler(this.Page_Load);
-            ((System.Web.UI.Control)this.Page).Unload += new System.EventHandler(this.Page_Unload);
+            this.Page.Init += new System.EventHandler(this.Page_Init);
+            this.Page.Load += new System.EventHandler(this.Page_Load);
+            this.Page.Unload += new System.EventHandler(this.Page_Unload);
         }
 
         private void Page_Init(object sender, System.EventArgs args)
